@@ -1,0 +1,29 @@
+using System;
+using Boo.Lang.Runtime;
+using UnityEngine;
+
+[Serializable]
+public class BallScript : MonoBehaviour
+{
+    public virtual void Update()
+    {
+	    Debug.Log(RuntimeServices.op_Addition("z:", transform.position.z));
+        // Moves 0.2 units per frame toward the player, so speed depends on frame rate.
+        var newZ = transform.position.z - 0.2f;
+        var position = transform.position;
+        position.z = newZ;
+        transform.position = position;
+        // Crossing z = 0 means the ball got past the paddle and ends the game.
+        if (!(transform.position.z >= 0))
+            Application.LoadLevel("GameOver");
+    }
+
+    public virtual void OnCollisionEnter()
+    {
+        Destroy(gameObject);
+    }
+
+    public virtual void Main()
+    {
+    }
+}
