@@ -51,7 +51,7 @@ public static class Program
         Input.axis = args.Length > 0 ? float.Parse(args[0]) : 0;
         var bar = new BarScript();
         Object.scene.Add(bar);
-        Object.scene.Add(new BallBoxScirpt { Ball = new BallScript() });
+        Object.scene.Add(new BallBoxScript { Ball = new BallScript() });
         while (Application.level == null)
         {
             Time.frameCount++;

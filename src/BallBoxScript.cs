@@ -3,7 +3,7 @@ using Boo.Lang.Runtime;
 using UnityEngine;
 
 [Serializable]
-public class BallBoxScirpt : MonoBehaviour
+public class BallBoxScript : MonoBehaviour
 {
     public Transform Ball;
 
