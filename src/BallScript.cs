@@ -1,5 +1,4 @@
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
 
 [Serializable]
@@ -7,7 +6,7 @@ public class BallScript : MonoBehaviour
 {
     public virtual void Update()
     {
-	    Debug.Log(RuntimeServices.op_Addition("z:", transform.position.z));
+        Debug.Log("z:" + transform.position.z);
         // Moves 0.2 units per frame toward the player, so speed depends on frame rate.
         var newZ = transform.position.z - 0.2f;
         var position = transform.position;
