@@ -8,9 +8,8 @@ public class BallScript : MonoBehaviour
     {
         Debug.Log("z:" + transform.position.z);
         // Moves 0.2 units per frame toward the player, so speed depends on frame rate.
-        var newZ = transform.position.z - 0.2f;
         var position = transform.position;
-        position.z = newZ;
+        position.z -= 0.2f;
         transform.position = position;
         // Crossing z = 0 means the ball got past the paddle and ends the game.
         if (!(transform.position.z >= 0))
